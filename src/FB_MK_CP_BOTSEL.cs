@@ -76,7 +76,6 @@ public class FB_MK_CP_BOTSEL
 		default:
 			break;
 		}
-		return;
 	}
 
 }
